@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using AT834PrintDuckDemoACE;
-using AT834PrintDuckDemoACE.Printer;
 using System.Runtime.InteropServices;
 using System.Threading;
 using BrataVanFunction;
@@ -298,7 +297,7 @@ namespace AT826数据采集软件
                     // An empty reply produces no row, no plot point and no database write.
                     if (status.Length > 0)
                     {
-                        this.BeginInvoke(new EventHandler(UpdateData), new object[] {status});
+                        this.BeginInvoke(new EventHandler(UpdateData), new object[] {status, EventArgs.Empty});
                         
                     }
 
@@ -465,7 +464,7 @@ namespace AT826数据采集软件
                 if (dgvr.Index == 0)
                 {
                     strSQL = "INSERT INTO t_test(RName,RTime,FuncMain,FuncSub) VALUES('" + BrataVanFun.StrToSql(txtRecordName.Text) + "','";
-                    strSQL += System.DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss", System.Globalization.DateTimeFormatInfo.InvariantInfo) + "','";
+                    strSQL += System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.DateTimeFormatInfo.InvariantInfo) + "','";
                     strSQL += ATFuncMain + "','" + ATFuncSubFact + "')";
                     DbHelperACE.ExecuteSql(strSQL);
                 }
