@@ -42,8 +42,7 @@ namespace DevComponents.DotNetBar
 
     public class RoundRectangleShapeDescriptor
     {
-        public RoundRectangleShapeDescriptor(int cornerSize) { CornerSize = cornerSize; }
-        public int CornerSize { get; }
+        public RoundRectangleShapeDescriptor(int cornerSize) { }
     }
 
     public class PanelEx : Panel
@@ -73,14 +72,7 @@ namespace DevComponents.DotNetBar.Metro.ColorTables
 {
     public class MetroColorGeneratorParameters
     {
-        public MetroColorGeneratorParameters(Color canvasColor, Color baseColor)
-        {
-            CanvasColor = canvasColor;
-            BaseColor = baseColor;
-        }
-
-        public Color CanvasColor { get; }
-        public Color BaseColor { get; }
+        public MetroColorGeneratorParameters(Color canvasColor, Color baseColor) { }
     }
 }
 

@@ -99,8 +99,6 @@ namespace AxiPlotLibrary
             changed();
         }
 
-        public double GetX(int index) { return X[index]; }
-
         public double GetY(int index) { return Y[index]; }
 
         internal void Clear()
