@@ -73,11 +73,15 @@ namespace AT826.Tests
             {
                 w.Meter.SetComponent(Component.Resistor, 1500, 0);
                 w.Click("btnOpenDevice");
-                Start(w, "resistor run");
+                w.Click("btnNew");
+                Ui.Get<ComboBox>(w.Form, "cmbValueTimes").SelectedIndex = 5;
+                Ui.Get<Control>(w.Form, "txtRecordName").Text = "resistor run";
+                w.Click("btnSwitch");
                 Assert.True(Ui.WaitFor(() => Grid(w).Rows.Count == 1));
                 w.Click("btnSwitch");
                 Assert.Equal("1.5KΩ", w.Text("txtMain"));
                 Assert.Equal("0°", w.Text("txtSub"));
+                Assert.Equal(1.5, Channel(w, "iptMain").GetY(0), 9);
                 Assert.False(w.Enabled("txtRecordName") || w.Enabled("btnDeviceSet") || w.Enabled("cmbValueTimes"));
 
                 w.Click("btnNew");

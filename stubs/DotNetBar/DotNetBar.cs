@@ -109,7 +109,7 @@ namespace DevComponents.Editors
 {
     public class ComboItem : Component
     {
-        public string Text { get; set; }
+        public string Text { get; set; } = "";
 
         public override string ToString()
         {
