@@ -34,9 +34,32 @@ namespace AT826.Tests
             w.Click("btnSwitch");
         }
 
+        /// <summary>
+        /// Sets the local time zone to one where it is now afternoon, until disposed.
+        /// </summary>
+        private sealed class Afternoon : IDisposable
+        {
+            private readonly string _zone = Environment.GetEnvironmentVariable("TZ");
+
+            public Afternoon()
+            {
+                int hours = Math.Min(14, 15 - DateTime.UtcNow.Hour);
+                Environment.SetEnvironmentVariable("TZ", "Etc/GMT" + (hours > 0 ? "-" : "+") + Math.Abs(hours));
+                TimeZoneInfo.ClearCachedData();
+            }
+
+            public void Dispose()
+            {
+                Environment.SetEnvironmentVariable("TZ", _zone);
+                TimeZoneInfo.ClearCachedData();
+            }
+        }
+
         [Fact]
         public void RunShowsPlotsAndSavesEachReadingUntilStopped()
         {
+            // In the afternoon, an RTime in 12-hour time would be 12 hours off.
+            using (new Afternoon())
             using (MainWindow w = new MainWindow())
             {
                 w.Meter.SetComponent(Component.Capacitor, 4.7e-6, 0.5);
