@@ -57,6 +57,10 @@ namespace AT826数据采集软件
 
         private void frmMain_FormClosed(object sender, FormClosedEventArgs e)
         {
+            if (thGetData != null && thGetData.IsAlive)
+            {
+                thGetData.Abort();
+            }
             ctlAT826.CloseDevice();
 
             // _nextruntime is nonzero only after a start, which is the path that called
@@ -262,13 +266,13 @@ namespace AT826数据采集软件
 
         private void cmbTime_Leave(object sender, EventArgs e)
         {
-            int t;
+            uint t;
             bool rt = false;
 
-            rt = int.TryParse(cmbTime.Text, out t);
+            rt = uint.TryParse(cmbTime.Text, out t);
             
             // btnSwitch_Click parses this text with uint.Parse. Anything that is not a whole
-            // number, including the 0.5 list item, falls back to 1 second.
+            // number of 0 or more, including the 0.5 list item, falls back to 1 second.
             if (!rt) cmbTime.Text = "1";
         }
 
@@ -329,19 +333,19 @@ namespace AT826数据采集软件
                     {
                         txtMain.Text = (f1 * 1e12f).ToString() + "pF";
                     }
-                    if (1e-9f < Math.Abs(f1) && Math.Abs(f1) < 1e-6f)
+                    if (1e-9f <= Math.Abs(f1) && Math.Abs(f1) < 1e-6f)
                     {
                         txtMain.Text = (f1 * 1e9f).ToString() + "nF";
                     }
-                    if (1e-6f < Math.Abs(f1) && Math.Abs(f1) < 1e-3f)
+                    if (1e-6f <= Math.Abs(f1) && Math.Abs(f1) < 1e-3f)
                     {
                         txtMain.Text = (f1 * 1e6f).ToString() + "μF";
                     }
-                    if (1e-3f < Math.Abs(f1) && Math.Abs(f1) < 1f)
+                    if (1e-3f <= Math.Abs(f1) && Math.Abs(f1) < 1f)
                     {
                         txtMain.Text = (f1 * 1000).ToString() + "mF";
                     }
-                    if (Math.Abs(f1) > 1)
+                    if (Math.Abs(f1) >= 1)
                     {
                         txtMain.Text = f1.ToString() + "F";
                     }
@@ -351,19 +355,19 @@ namespace AT826数据采集软件
                     {
                         txtMain.Text = (f1 * 1e12f).ToString() + "pH";
                     }
-                    if (1e-9f < Math.Abs(f1) && Math.Abs(f1) < 1e-6f)
+                    if (1e-9f <= Math.Abs(f1) && Math.Abs(f1) < 1e-6f)
                     {
                         txtMain.Text = (f1 * 1e9f).ToString() + "nH";
                     }
-                    if (1e-6f < Math.Abs(f1) && Math.Abs(f1) < 1e-3f)
+                    if (1e-6f <= Math.Abs(f1) && Math.Abs(f1) < 1e-3f)
                     {
                         txtMain.Text = (f1 * 1e6f).ToString() + "μH";
                     }
-                    if (1e-3f < Math.Abs(f1) && Math.Abs(f1) < 1f)
+                    if (1e-3f <= Math.Abs(f1) && Math.Abs(f1) < 1f)
                     {
                         txtMain.Text = (f1 * 1000).ToString() + "mH";
                     }
-                    if (Math.Abs(f1) > 1)
+                    if (Math.Abs(f1) >= 1)
                     {
                         txtMain.Text = f1.ToString() + "H";
                     }
@@ -375,19 +379,19 @@ namespace AT826数据采集软件
                     {
                         txtMain.Text = (f1 * 1e6f).ToString() + "μΩ";
                     }
-                    if (1e-3f < Math.Abs(f1) && Math.Abs(f1) < 1f)
+                    if (1e-3f <= Math.Abs(f1) && Math.Abs(f1) < 1f)
                     {
                         txtMain.Text = (f1 * 1000).ToString() + "mΩ";
                     }
-                    if (1f < Math.Abs(f1) && Math.Abs(f1) < 1e3f)
+                    if (1f <= Math.Abs(f1) && Math.Abs(f1) < 1e3f)
                     {
                         txtMain.Text = f1.ToString() + "Ω";
                     }
-                    if (1e3f < Math.Abs(f1) && Math.Abs(f1) < 1e6f)
+                    if (1e3f <= Math.Abs(f1) && Math.Abs(f1) < 1e6f)
                     {
                         txtMain.Text = (f1 / 1000).ToString() + "KΩ";
                     }
-                    if (Math.Abs(f1) > 1e6f)
+                    if (Math.Abs(f1) >= 1e6f)
                     {
                         txtMain.Text = (f1 / 1000000).ToString() + "MΩ";
                     }
@@ -407,19 +411,19 @@ namespace AT826数据采集软件
                     {
                         txtSub.Text = (f2 * 1e6f).ToString() + "μΩ";
                     }
-                    if (1e-3f < Math.Abs(f2) && Math.Abs(f2) < 1f)
+                    if (1e-3f <= Math.Abs(f2) && Math.Abs(f2) < 1f)
                     {
                         txtSub.Text = (f2 * 1000).ToString() + "mΩ";
                     }
-                    if (1f < Math.Abs(f2) && Math.Abs(f2) < 1e3f)
+                    if (1f <= Math.Abs(f2) && Math.Abs(f2) < 1e3f)
                     {
                         txtSub.Text = f2.ToString() + "Ω";
                     }
-                    if (1e3f < Math.Abs(f2) && Math.Abs(f2) < 1e6f)
+                    if (1e3f <= Math.Abs(f2) && Math.Abs(f2) < 1e6f)
                     {
                         txtSub.Text = (f2 / 1000).ToString() + "KΩ";
                     }
-                    if (Math.Abs(f2) > 1e6f)
+                    if (Math.Abs(f2) >= 1e6f)
                     {
                         txtSub.Text = (f2 / 1000000).ToString() + "MΩ";
                     }
@@ -511,6 +515,10 @@ namespace AT826数据采集软件
 
             grdData.Rows.Clear();
 
+            if (_nextruntime != 0)
+            {
+                timeEndPeriod(1);
+            }
             _intervaltime = 0;
             _nextruntime = 0;
 
