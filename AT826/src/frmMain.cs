@@ -267,13 +267,10 @@ namespace AT826数据采集软件
         private void cmbTime_Leave(object sender, EventArgs e)
         {
             uint t;
-            bool rt = false;
 
-            rt = uint.TryParse(cmbTime.Text, out t);
-            
             // btnSwitch_Click parses this text with uint.Parse. Anything that is not a whole
             // number of 0 or more, including the 0.5 list item, falls back to 1 second.
-            if (!rt) cmbTime.Text = "1";
+            if (!uint.TryParse(cmbTime.Text, out t)) cmbTime.Text = "1";
         }
 
         /// <summary>
@@ -283,20 +280,15 @@ namespace AT826数据采集软件
         /// </summary>
         private void GetData()
         {
-            uint currentTime;
-
-            string status = string.Empty;
             while (true)
             {
-                currentTime = timeGetTime();
-
-                if (currentTime > _nextruntime)
+                if (timeGetTime() > _nextruntime)
                 {
                     // The next deadline is counted from this read. Example: with an interval of
                     // 2000 ms, a read at 12003 means the next read happens once the clock passes
                     // 14003.
                     _nextruntime = timeGetTime() + _intervaltime;
-                    status = ctlAT826.GetFetc();
+                    string status = ctlAT826.GetFetc();
 
                     // An empty reply produces no row, no plot point and no database write.
                     if (status.Length > 0)
